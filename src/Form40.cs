@@ -1,0 +1,555 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using System.Windows.Forms.Layout;
+
+namespace Building2
+{
+    public class Form40 : Form
+    {
+
+
+        public Form40(PrintDocument printDocument2)
+        {
+            // This constructor does not call InitializeComponent, so the controls used by Load and
+            // the print button are not created for forms built this way.
+            this.printDocument2 = printDocument2;
+        }
+        /// <summary>
+        /// AcceptButton is set after InitializeComponent because button8 only exists once that call
+        /// has run. Enter then triggers the print button.
+        /// </summary>
+        public Form40()
+        {
+            InitializeComponent();
+            this.AcceptButton = button8; // Button1 ENTER //
+        }
+
+        /// <summary>
+        /// This holds the text still waiting to be printed. It is filled by ReadFile and shortened
+        /// by each PrintPage call.
+        /// </summary>
+        string stringToPrint;
+        /// <summary>
+        /// Static fields are initialised before instance field initialisers run. So this shares the
+        /// one static PrintDocument across all instances unless the constructor below replaces it.
+        /// </summary>
+        private readonly PrintDocument printDocument2 = printDocument;
+        private static readonly PrintDocument printDocument = new PrintDocument();
+
+        private IContainer components;
+        private SplitContainer splitContainer1;
+        private TextBox textBox1;
+        private Button button8;
+        private RichTextBox richTextBox1;
+        private PrintDialog printDialog1;
+        private PrintDocument printDocument1;
+
+        public string dateWithFormat1 = string.Empty;
+        public string temp1 = string.Empty;
+        public string temp2 = string.Empty;
+        public string temp3 = string.Empty;
+        public string temp4 = string.Empty;
+        public string temp5 = string.Empty;
+        public int counta;
+        /// <summary>
+        /// These are fixed at 10000 slots, which caps how many file lines can be held.
+        /// </summary>
+        public string[] previouscount = new string[10000];
+        public string[] previoustemp = new string[10000];
+        public int i; public int x;
+
+        private void Form40_Load(object sender, EventArgs e)
+        {
+            // This message is set first, but the screen is not repainted until Load returns.
+            textBox1.Text = ("PLEASE WAIT.....");
+            DateTime localDate = DateTime.Now;
+            // This date has a four-digit year, then month and day separated by dashes, and it
+            // heads both the screen and the saved file.
+            this.dateWithFormat1 = localDate.ToString("yyyy-MM-dd");
+            // A fixed-width font keeps the padded columns and the header row lined up.
+            richTextBox1.Font = new Font("Courier New", 8, FontStyle.Regular);
+            richTextBox1.BackColor = Color.White;
+            // Text is appended, so it builds on whatever richTextBox1 already held. Load runs once
+            // per form instance.
+            richTextBox1.Text += (this.dateWithFormat1 + "\r\n");
+            richTextBox1.Text += ("\r\n");
+            richTextBox1.Text += ("==================================================================================" + "\r\n");
+            richTextBox1.Text += ("Previous Resident                Birthday   Rent Reason" + "\r\n");
+            richTextBox1.Text += ("==================================================================================" + "\r\n");
+
+            if (File.Exists(@"c:\resmanagement1\previous\previoustemp.vvs"))
+            {
+                // Clearing both arrays and the counter keeps rows from an earlier load from mixing
+                // with this one.
+                Array.Clear(this.previoustemp, 0, this.previoustemp.Length);
+                Array.Clear(this.previouscount, 0, this.previouscount.Length);
+                this.counta = 0;
+                // Lines are copied in file order, so the count line lands in slot 0. Any read
+                // failure is swallowed and keeps the lines stored so far. A file of more than
+                // 10000 lines throws when it runs past the array, and that is caught the same way,
+                // leaving counta at 10000.
+                try { foreach (string readText in File.ReadAllLines(@"c:\resmanagement1\previous\previoustemp.vvs")) { this.previoustemp[this.counta] = readText; this.counta++; } }
+                catch { }
+                this.i = 0;
+                // The first line of the data file holds the number of records that follow. x is
+                // one more than that number, so the loops below visit indices 1 through the count
+                // inclusive. For example, a first line of "3" gives x = 4 and rows 1, 2 and 3.
+                this.x = Int32.Parse(this.previoustemp[0]);
+                x++;
+                this.i = 0;
+                for (this.i = 1; i < this.x; this.i++)
+                {
+                    // If the file has fewer lines than its count claims, the missing slots are
+                    // null. Turning them into empty strings sends them down the end-of-list branch
+                    // above.
+                    if (this.previoustemp[this.i] == null) { this.previoustemp[this.i] = String.Empty; }
+
+                    // An empty line ends the row loop early. Setting i to 10000 makes i < x false
+                    // for any count below 10000. Slots after that line stay null.
+                    if (this.previoustemp[this.i] == String.Empty) { this.i = 10000; }
+                    else
+                    {
+                        // Each record is a fixed-width line, and only these column ranges are
+                        // shown: 0–14, 30–44, 60–69, 70–72 and 93–125. A line shorter than 126
+                        // characters makes Substring throw, and nothing in this method catches
+                        // that.
+                        temp1 = previoustemp[i].Substring(0, 15);
+                        temp2 = previoustemp[i].Substring(30, 15);
+                        temp3 = previoustemp[i].Substring(60, 10);
+                        temp4 = previoustemp[i].Substring(70, 3);
+                        temp5 = previoustemp[i].Substring(93, 33);
+                        // Rows are stored at the same index as their source line, so
+                        // previouscount[1] is the first record and index 0 is never used.
+                        this.previouscount[this.i] = temp1 + ", " + temp2 + " " + temp3 + " " + temp4 + " " + temp5;
+                    }
+                }
+
+
+
+            }
+            this.i = 0;
+
+            // This uses the same bound as the parse loop. When the data file is missing, x keeps
+            // its earlier value, which is 0 for a new form, so no rows are appended. Null slots
+            // after an early stop add a bare line break, because concatenating null gives an empty
+            // string.
+            for (this.i = 1; this.i < this.x; this.i++)
+            {
+                this.richTextBox1.Text = (this.richTextBox1.Text + (this.previouscount[this.i] + "\r\n"));
+            }
+
+
+            // This must run after the header and rows are in place. The print button reads this
+            // saved file back, so the printout matches what is shown when the form loads.
+            SaveMyFile();
+
+
+        }
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            // The text is reloaded on every click because PrintPage consumes stringToPrint page by
+            // page. Without this, a second print would start from an empty string.
+            this.ReadFile();
+
+            this.printDialog1.Document = this.printDocument1;
+            DialogResult result = this.printDialog1.ShowDialog();
+            if (result == DialogResult.OK)
+            {
+                this.printDocument1.Print();
+            }
+        }
+
+        private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            int charactersOnPage;
+            int linesPerPage;
+            // MeasureString reports how many characters of the remaining text fit inside the
+            // margin area at this font. That count decides where the next page starts.
+            e.Graphics.MeasureString(this.stringToPrint, new Font("Courier New", 9),
+                e.MarginBounds.Size, StringFormat.GenericTypographic, out charactersOnPage, out linesPerPage);
+            // DrawString clips to the same rectangle and uses the same format as the measurement,
+            // so the characters drawn are the ones counted.
+            e.Graphics.DrawString(this.stringToPrint, new Font("Courier New", 9), Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+            // Drop what this page showed. For example, 5000 characters with 3200 fitting leave
+            // 1800 for the next page.
+            this.stringToPrint = this.stringToPrint.Substring(charactersOnPage);
+            // The print job asks for another page only while text remains. An empty file prints
+            // one blank page and then stops.
+            e.HasMorePages = (this.stringToPrint.Length > 0);
+        }
+
+        public void SaveMyFile()
+        {
+            try
+            {
+                // Write errors are ignored. A failed write leaves any older print.txt in place,
+                // and the print button will read that instead.
+                File.WriteAllLines(@"c:\resmanagement1\print.txt", this.richTextBox1.Lines);
+
+            }
+            catch
+            {
+
+            }
+        }
+
+        public void ReadFile()
+        {
+            try
+            {
+                // This is the same path that SaveMyFile writes to.
+                string stringThatReadFile = "print.txt";
+                string s = @"c:\resmanagement1\";
+
+                // If the read fails, the error is swallowed and stringToPrint keeps its previous
+                // value.
+                using (StreamReader sr = new StreamReader(s + stringThatReadFile))
+                {
+                    this.stringToPrint = sr.ReadToEnd();
+                }
+
+
+            }
+            catch
+            {
+
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            Form40 other = obj as Form40;
+            // Two forms are equal only when they hold the same PrintDocument, as judged by
+            // PrintDocument's default equality.
+            return other != null && EqualityComparer<PrintDocument>.Default.Equals(this.printDocument2, other.printDocument2);
+        }
+
+        /// <summary>
+        /// The multiply-and-add runs unchecked by default, so overflow wraps around instead of
+        /// throwing.
+        /// </summary>
+        private static int Combine(int hash, int value)
+        {
+            return hash * -1521134295 + value;
+        }
+
+        /// <summary>
+        /// The default comparer gives 0 for a null reference, so unset properties such as Site or
+        /// Tag do not throw here.
+        /// </summary>
+        private static int HashOf<T>(T value)
+        {
+            return EqualityComparer<T>.Default.GetHashCode(value);
+        }
+
+        public override int GetHashCode()
+        {
+            // The result folds in live layout, focus and handle state. It changes whenever the
+            // form moves, resizes or gains focus.
+            int hashCode = 588148156;
+            hashCode = Combine(hashCode, this.CanRaiseEvents.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<EventHandlerList>(this.Events));
+            hashCode = Combine(hashCode, HashOf<ISite>(this.Site));
+            hashCode = Combine(hashCode, HashOf<IContainer>(this.Container));
+            hashCode = Combine(hashCode, this.DesignMode.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<AccessibleObject>(this.AccessibilityObject));
+            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleDefaultActionDescription));
+            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleDescription));
+            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleName));
+            hashCode = Combine(hashCode, this.AccessibleRole.GetHashCode());
+            hashCode = Combine(hashCode, this.AllowDrop.GetHashCode());
+            hashCode = Combine(hashCode, this.Anchor.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoSize.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScrollOffset.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<LayoutEngine>(this.LayoutEngine));
+            hashCode = Combine(hashCode, this.BackColor.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Image>(this.BackgroundImage));
+            hashCode = Combine(hashCode, this.BackgroundImageLayout.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<BindingContext>(this.BindingContext));
+            hashCode = Combine(hashCode, this.Bottom.GetHashCode());
+            hashCode = Combine(hashCode, this.Bounds.GetHashCode());
+            hashCode = Combine(hashCode, this.CanFocus.GetHashCode());
+            hashCode = Combine(hashCode, this.CanRaiseEvents.GetHashCode());
+            hashCode = Combine(hashCode, this.CanSelect.GetHashCode());
+            hashCode = Combine(hashCode, this.Capture.GetHashCode());
+            hashCode = Combine(hashCode, this.CausesValidation.GetHashCode());
+            hashCode = Combine(hashCode, this.ClientRectangle.GetHashCode());
+            hashCode = Combine(hashCode, this.ClientSize.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<string>(this.CompanyName));
+            hashCode = Combine(hashCode, this.ContainsFocus.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<ContextMenu>(this.ContextMenu));
+            hashCode = Combine(hashCode, HashOf<ContextMenuStrip>(this.ContextMenuStrip));
+            hashCode = Combine(hashCode, HashOf<Control.ControlCollection>(this.Controls));
+            hashCode = Combine(hashCode, this.Created.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
+            hashCode = Combine(hashCode, HashOf<Cursor>(this.Cursor));
+            hashCode = Combine(hashCode, HashOf<ControlBindingsCollection>(this.DataBindings));
+            hashCode = Combine(hashCode, HashOf<Cursor>(this.DefaultCursor));
+            hashCode = Combine(hashCode, this.DefaultMargin.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultMaximumSize.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultMinimumSize.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultPadding.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultSize.GetHashCode());
+            hashCode = Combine(hashCode, this.DeviceDpi.GetHashCode());
+            hashCode = Combine(hashCode, this.DisplayRectangle.GetHashCode());
+            hashCode = Combine(hashCode, this.IsDisposed.GetHashCode());
+            hashCode = Combine(hashCode, this.Disposing.GetHashCode());
+            hashCode = Combine(hashCode, this.Dock.GetHashCode());
+            hashCode = Combine(hashCode, this.DoubleBuffered.GetHashCode());
+            hashCode = Combine(hashCode, this.Enabled.GetHashCode());
+            hashCode = Combine(hashCode, this.Focused.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Font>(this.Font));
+            hashCode = Combine(hashCode, this.FontHeight.GetHashCode());
+            hashCode = Combine(hashCode, this.ForeColor.GetHashCode());
+            // Reading Handle creates the window handle if it does not exist yet.
+            hashCode = Combine(hashCode, this.Handle.GetHashCode());
+            hashCode = Combine(hashCode, this.HasChildren.GetHashCode());
+            hashCode = Combine(hashCode, this.Height.GetHashCode());
+            hashCode = Combine(hashCode, this.IsHandleCreated.GetHashCode());
+            hashCode = Combine(hashCode, this.InvokeRequired.GetHashCode());
+            hashCode = Combine(hashCode, this.IsAccessible.GetHashCode());
+            hashCode = Combine(hashCode, this.IsMirrored.GetHashCode());
+            hashCode = Combine(hashCode, this.Left.GetHashCode());
+            hashCode = Combine(hashCode, this.Location.GetHashCode());
+            hashCode = Combine(hashCode, this.Margin.GetHashCode());
+            hashCode = Combine(hashCode, this.MaximumSize.GetHashCode());
+            hashCode = Combine(hashCode, this.MinimumSize.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<string>(this.Name));
+            hashCode = Combine(hashCode, HashOf<Control>(this.Parent));
+            hashCode = Combine(hashCode, HashOf<string>(this.ProductName));
+            hashCode = Combine(hashCode, HashOf<string>(this.ProductVersion));
+            hashCode = Combine(hashCode, this.RecreatingHandle.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Region>(this.Region));
+            hashCode = Combine(hashCode, this.ResizeRedraw.GetHashCode());
+            hashCode = Combine(hashCode, this.Right.GetHashCode());
+            hashCode = Combine(hashCode, this.RightToLeft.GetHashCode());
+            hashCode = Combine(hashCode, this.ScaleChildren.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<ISite>(this.Site));
+            hashCode = Combine(hashCode, this.Size.GetHashCode());
+            hashCode = Combine(hashCode, this.TabIndex.GetHashCode());
+            hashCode = Combine(hashCode, this.TabStop.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<object>(this.Tag));
+            hashCode = Combine(hashCode, HashOf<string>(this.Text));
+            hashCode = Combine(hashCode, this.Top.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Control>(this.TopLevelControl));
+            hashCode = Combine(hashCode, this.ShowKeyboardCues.GetHashCode());
+            hashCode = Combine(hashCode, this.ShowFocusCues.GetHashCode());
+            hashCode = Combine(hashCode, this.UseWaitCursor.GetHashCode());
+            hashCode = Combine(hashCode, this.Visible.GetHashCode());
+            hashCode = Combine(hashCode, this.Width.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<IWindowTarget>(this.WindowTarget));
+            hashCode = Combine(hashCode, this.PreferredSize.GetHashCode());
+            hashCode = Combine(hashCode, this.Padding.GetHashCode());
+            hashCode = Combine(hashCode, this.CanEnableIme.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultImeMode.GetHashCode());
+            hashCode = Combine(hashCode, this.ImeMode.GetHashCode());
+            hashCode = Combine(hashCode, this.ImeModeBase.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScroll.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScrollMargin.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScrollPosition.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScrollMinSize.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
+            hashCode = Combine(hashCode, this.DisplayRectangle.GetHashCode());
+            hashCode = Combine(hashCode, this.HScroll.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<HScrollProperties>(this.HorizontalScroll));
+            hashCode = Combine(hashCode, this.VScroll.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<VScrollProperties>(this.VerticalScroll));
+            hashCode = Combine(hashCode, HashOf<ScrollableControl.DockPaddingEdges>(this.DockPadding));
+            hashCode = Combine(hashCode, this.AutoScaleDimensions.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScaleFactor.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScaleMode.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoValidate.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<BindingContext>(this.BindingContext));
+            hashCode = Combine(hashCode, this.CanEnableIme.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Control>(this.ActiveControl));
+            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
+            hashCode = Combine(hashCode, this.CurrentAutoScaleDimensions.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Form>(this.ParentForm));
+            hashCode = Combine(hashCode, HashOf<IButtonControl>(this.AcceptButton));
+            hashCode = Combine(hashCode, HashOf<Form>(this.ActiveMdiChild));
+            hashCode = Combine(hashCode, this.AllowTransparency.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScaleBaseSize.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoScroll.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoSize.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoSizeMode.GetHashCode());
+            hashCode = Combine(hashCode, this.AutoValidate.GetHashCode());
+            hashCode = Combine(hashCode, this.BackColor.GetHashCode());
+            hashCode = Combine(hashCode, this.FormBorderStyle.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<IButtonControl>(this.CancelButton));
+            hashCode = Combine(hashCode, this.ClientSize.GetHashCode());
+            hashCode = Combine(hashCode, this.ControlBox.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
+            hashCode = Combine(hashCode, this.DefaultImeMode.GetHashCode());
+            hashCode = Combine(hashCode, this.DefaultSize.GetHashCode());
+            hashCode = Combine(hashCode, this.DesktopBounds.GetHashCode());
+            hashCode = Combine(hashCode, this.DesktopLocation.GetHashCode());
+            hashCode = Combine(hashCode, this.DialogResult.GetHashCode());
+            hashCode = Combine(hashCode, this.HelpButton.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Icon>(this.Icon));
+            hashCode = Combine(hashCode, this.IsMdiChild.GetHashCode());
+            hashCode = Combine(hashCode, this.IsMdiContainer.GetHashCode());
+            hashCode = Combine(hashCode, this.IsRestrictedWindow.GetHashCode());
+            hashCode = Combine(hashCode, this.KeyPreview.GetHashCode());
+            hashCode = Combine(hashCode, this.Location.GetHashCode());
+            hashCode = Combine(hashCode, this.MaximizedBounds.GetHashCode());
+            hashCode = Combine(hashCode, this.MaximumSize.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<MenuStrip>(this.MainMenuStrip));
+            hashCode = Combine(hashCode, this.Margin.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<MainMenu>(this.Menu));
+            hashCode = Combine(hashCode, this.MinimumSize.GetHashCode());
+            hashCode = Combine(hashCode, this.MaximizeBox.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Form[]>(this.MdiChildren));
+            hashCode = Combine(hashCode, HashOf<Form>(this.MdiParent));
+            hashCode = Combine(hashCode, HashOf<MainMenu>(this.MergedMenu));
+            hashCode = Combine(hashCode, this.MinimizeBox.GetHashCode());
+            hashCode = Combine(hashCode, this.Modal.GetHashCode());
+            hashCode = Combine(hashCode, this.Opacity.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<Form[]>(this.OwnedForms));
+            hashCode = Combine(hashCode, HashOf<Form>(this.Owner));
+            hashCode = Combine(hashCode, this.RestoreBounds.GetHashCode());
+            hashCode = Combine(hashCode, this.RightToLeftLayout.GetHashCode());
+            hashCode = Combine(hashCode, this.ShowInTaskbar.GetHashCode());
+            hashCode = Combine(hashCode, this.ShowIcon.GetHashCode());
+            hashCode = Combine(hashCode, this.ShowWithoutActivation.GetHashCode());
+            hashCode = Combine(hashCode, this.Size.GetHashCode());
+            hashCode = Combine(hashCode, this.SizeGripStyle.GetHashCode());
+            hashCode = Combine(hashCode, this.StartPosition.GetHashCode());
+            hashCode = Combine(hashCode, this.TabIndex.GetHashCode());
+            hashCode = Combine(hashCode, this.TabStop.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<string>(this.Text));
+            hashCode = Combine(hashCode, this.TopLevel.GetHashCode());
+            hashCode = Combine(hashCode, this.TopMost.GetHashCode());
+            hashCode = Combine(hashCode, this.TransparencyKey.GetHashCode());
+            hashCode = Combine(hashCode, this.WindowState.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<IContainer>(this.components));
+            hashCode = Combine(hashCode, HashOf<SplitContainer>(this.splitContainer1));
+            hashCode = Combine(hashCode, HashOf<TextBox>(this.textBox1));
+            hashCode = Combine(hashCode, HashOf<Button>(this.button8));
+            hashCode = Combine(hashCode, HashOf<RichTextBox>(this.richTextBox1));
+            hashCode = Combine(hashCode, HashOf<PrintDialog>(this.printDialog1));
+            hashCode = Combine(hashCode, HashOf<PrintDocument>(this.printDocument1));
+            hashCode = Combine(hashCode, HashOf<PrintDocument>(this.printDocument2));
+            hashCode = Combine(hashCode, HashOf<string>(this.stringToPrint));
+            hashCode = Combine(hashCode, this.counta.GetHashCode());
+            hashCode = Combine(hashCode, this.i.GetHashCode());
+            hashCode = Combine(hashCode, this.x.GetHashCode());
+            hashCode = Combine(hashCode, HashOf<string>(this.dateWithFormat1));
+            hashCode = Combine(hashCode, HashOf<string>(this.temp1));
+            hashCode = Combine(hashCode, HashOf<string>(this.temp2));
+            hashCode = Combine(hashCode, HashOf<string>(this.temp3));
+            hashCode = Combine(hashCode, HashOf<string>(this.temp4));
+            hashCode = Combine(hashCode, HashOf<string>(this.temp5));
+            hashCode = Combine(hashCode, HashOf<string[]>(this.previouscount));
+            hashCode = Combine(hashCode, HashOf<string[]>(this.previoustemp));
+            return hashCode;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Only managed components are released, and only on an explicit Dispose. The base call
+            // must still run in both cases.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.splitContainer1 = new SplitContainer();
+            this.textBox1 = new TextBox();
+            this.button8 = new Button();
+            this.richTextBox1 = new RichTextBox();
+            this.printDialog1 = new PrintDialog();
+            this.printDocument1 = new PrintDocument();
+            ((ISupportInitialize)(this.splitContainer1)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Location = new Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.textBox1);
+            this.splitContainer1.Panel1.Controls.Add(this.button8);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.richTextBox1);
+            this.splitContainer1.Size = new Size(1066, 627);
+            this.splitContainer1.SplitterDistance = 309;
+            this.splitContainer1.TabIndex = 3;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new Point(21, 41);
+            this.textBox1.Multiline = true;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.Size = new Size(274, 176);
+            this.textBox1.TabIndex = 53;
+            // 
+            // button8
+            // 
+            this.button8.BackColor = Color.Black;
+            this.button8.FlatStyle = FlatStyle.Popup;
+            this.button8.ForeColor = SystemColors.ControlLightLight;
+            this.button8.Location = new Point(21, 12);
+            this.button8.Name = "button8";
+            this.button8.Size = new Size(274, 23);
+            this.button8.TabIndex = 51;
+            this.button8.Text = "PRINT CURRENT";
+            this.button8.UseVisualStyleBackColor = false;
+            this.button8.Click += new EventHandler(this.Button8_Click);
+            // 
+            // richTextBox1
+            // 
+            this.richTextBox1.Dock = DockStyle.Fill;
+            this.richTextBox1.Location = new Point(0, 0);
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.ReadOnly = true;
+            this.richTextBox1.Size = new Size(753, 627);
+            this.richTextBox1.TabIndex = 0;
+            this.richTextBox1.Text = "";
+            // 
+            // printDialog1
+            // 
+            this.printDialog1.UseEXDialog = true;
+            // 
+            // printDocument1
+            // 
+            this.printDocument1.PrintPage += new PrintPageEventHandler(this.PrintDocument1_PrintPage);
+            // 
+            // Form40
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.Green;
+            this.ClientSize = new Size(1066, 627);
+            this.Controls.Add(this.splitContainer1);
+            this.Name = "Form40";
+            this.ShowIcon = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "PREVIOUS RESIDENT LISTS";
+            this.Load += new EventHandler(this.Form40_Load);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel1.PerformLayout();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            ((ISupportInitialize)(this.splitContainer1)).EndInit();
+            this.splitContainer1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}
