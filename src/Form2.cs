@@ -464,13 +464,13 @@ namespace Building2
 
             foreach (Form A in Application.OpenForms)
             {
-                if (A.GetType() == typeof(Form17))
+                if (A.GetType() == typeof(Form40))
                 {
                     A.Activate();
                     return;
                 }
             }
-            Form17 f = new Form17();
+            Form40 f = new Form40();
 
             f.MdiParent = this;
 

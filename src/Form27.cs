@@ -205,7 +205,7 @@ namespace Building2
                 if (File.Exists("c:\\resmanagement1\\lockers\\lockers" + temp1 + temp3 + ".vvs"))
                     try
                     {
-                        var lines = File.ReadAllLines("C:\\resmanagement1\\lockers\\lockers" + temp1 + temp3 +
+                        var lines = File.ReadAllLines("c:\\resmanagement1\\lockers\\lockers" + temp1 + temp3 +
                                                       ".vvs");
                         foreach (var line in lines)
                         {

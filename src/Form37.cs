@@ -1,0 +1,6 @@
+namespace Building2
+{
+    public class Form37 : BuildingForm
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Building2
+{
+    public class Form4 : SetupForm
+    {
+        public Form4() : base("APARTMENT NUMBERS", "C:\\resmanagement1\\apartment\\aptnu", "A")
+        {
+        }
+    }
+}

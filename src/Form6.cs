@@ -1,0 +1,9 @@
+namespace Building2
+{
+    public class Form6 : SetupForm
+    {
+        public Form6() : base("LOCKER SETUP", "c:\\resmanagement1\\lockers\\locker", "L")
+        {
+        }
+    }
+}
