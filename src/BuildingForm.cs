@@ -69,7 +69,13 @@ namespace Building2
             temp1 = comboBox1.Text;
             audit1 = ReadLines("c:\\resmanagement1\\audit\\building" + temp1 + ".vvs");
             label1.Text = Line(audit1, 2);
+            LoadBuilding();
             Refill();
+        }
+
+        /// <summary>Fills a screen's own lists for the chosen building.</summary>
+        protected virtual void LoadBuilding()
+        {
         }
 
         /// <summary>Selects an item, showing it again when it is already selected.</summary>
@@ -181,13 +187,65 @@ namespace Building2
             richTextBox1.Text += "==============================================================" + Environment.NewLine;
         }
 
-        public void Report(string title, string columns, List<string> rows)
+        /// <summary>
+        /// Form27's report: the heading, then the rows sorted, those with a blank first column
+        /// last. keys, where given, sort the rows in their place.
+        /// </summary>
+        public void Report(string title, string columns, List<string> rows, List<string> keys = null)
         {
             Heading(title, columns);
             var sorted = rows.ToArray();
-            Array.Sort(sorted, StringComparer.Ordinal);
+            if (keys == null)
+                Array.Sort(sorted, StringComparer.Ordinal);
+            else
+                Array.Sort(keys.ToArray(), sorted, StringComparer.Ordinal);
             foreach (var row in sorted)
-                richTextBox1.Text += row + Environment.NewLine;
+                if (!row.StartsWith(" "))
+                    richTextBox1.Text += row + Environment.NewLine;
+            foreach (var row in sorted)
+                if (row.StartsWith(" "))
+                    richTextBox1.Text += row + Environment.NewLine;
+        }
+
+        /// <summary>The building's units, or Form27's message and none when it has no list yet.</summary>
+        public List<string> UnitsOrNeed()
+        {
+            var units = Units();
+            if (units.Count == 0)
+                richTextBox1.Text =
+                    "YOU NEED TO GO TO 'SETTINGS', THEN 'APARTMENT NUMBERS' AND ENTER THE APARTMENT NUMBERS FOR YOUR BUILDING!";
+            return units;
+        }
+
+        public static readonly string[] labels =
+        {
+            "GIVEN NAME", "SURNAME", "BIRTH DATE", "MOVE-IN DATE", "FIRE NOTE", "SECOND GIVEN NAME",
+            "SECOND SURNAME", "SECOND BIRTH DATE", "MONTHLY RENT", "LAST MONTH RENT", "TELEPHONE"
+        };
+
+        /// <summary>Every unit with all its resident lines, labelled.</summary>
+        public void MasterList()
+        {
+            var units = UnitsOrNeed();
+            if (units.Count == 0)
+                return;
+            var rows = new List<string>();
+            foreach (var unit in units)
+            {
+                var resident = Resident(unit) ?? new string[23];
+                var row = "UNIT " + unit.Substring(1);
+                for (var i = 0; i < labels.Length; i++)
+                    row += Environment.NewLine + "    " + Pad(labels[i], 18) + ": " + resident[i];
+                rows.Add(row);
+            }
+            Report("RESIDENT MASTER LIST", "Unit and resident", rows);
+        }
+
+        /// <summary>"SURNAME, GIVEN" of the first (0) or second (1) person, empty for none.</summary>
+        public static string Person(string[] resident, int person)
+        {
+            var surname = resident[1 + 5 * person];
+            return string.IsNullOrEmpty(surname) ? string.Empty : surname + ", " + resident[5 * person];
         }
 
         public void Need(string menu, string what)
@@ -225,6 +283,64 @@ namespace Building2
             this.splitContainer1.Panel1.Controls.Add(button);
             fieldTop += 27;
             return button;
+        }
+
+        /// <summary>Lists entries without their prefix.</summary>
+        public static void Fill(ComboBox combo, List<string> entries)
+        {
+            combo.Items.Clear();
+            foreach (var entry in entries)
+                combo.Items.Add(entry.Substring(1));
+        }
+
+        /// <summary>The payments of a rent file in a period ("" all, "2026", "2026-12") and their total.</summary>
+        public static decimal Paid(string path, string period, List<string> rows)
+        {
+            decimal total = 0;
+            foreach (var payment in ReadList(path))
+                if (payment.StartsWith(period))
+                {
+                    var parts = payment.Split(' ');
+                    decimal amount;
+                    ReadMoney(Line(parts, 1), out amount);
+                    total += amount;
+                    rows.Add(Pad(parts[0], 10) + " " + Money(amount).PadLeft(12));
+                }
+            return total;
+        }
+
+        public void Total(string caption, string amount)
+        {
+            richTextBox1.Text += "==============================================================" + Environment.NewLine;
+            richTextBox1.Text += caption + amount.PadLeft(60 - caption.Length) + Environment.NewLine;
+        }
+
+        public string RentFile(string unit)
+        {
+            return "c:\\resmanagement1\\rent\\rent" + temp1 + unit + ".vvs";
+        }
+
+        /// <summary>A rent file's payments, sorted by date, and their total.</summary>
+        public void Payments(string path)
+        {
+            var rows = new List<string>();
+            var total = Paid(path, string.Empty, rows);
+            Report(Text, "Date             Amount", rows);
+            Total("TOTAL", Money(total));
+        }
+
+        public static bool AddPayment(string path, DateTimePicker date, TextBox amountBox)
+        {
+            decimal amount;
+            if (!ReadMoney(amountBox.Text, out amount))
+            {
+                MessageBox.Show("PLEASE ENTER THE AMOUNT.");
+                return false;
+            }
+            var payments = ReadList(path);
+            payments.Add(date.Value.ToString("yyyy-MM-dd") + " " + Money(amount));
+            WriteList(path, payments);
+            return true;
         }
 
         public static DateTimePicker NewDate()

@@ -1,6 +1,9 @@
 namespace Building2
 {
-    public class Form13 : BuildingForm
+    public class Form13 : ItemForm
     {
+        public Form13() : base("APARTMENT KEYS", "K", 0, true)
+        {
+        }
     }
 }

@@ -1,6 +1,9 @@
 namespace Building2
 {
-    public class Form31 : BuildingForm
+    public class Form31 : ItemForm
     {
+        public Form31() : base("PARKING BY SPACE", "P", 0, false)
+        {
+        }
     }
 }

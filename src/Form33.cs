@@ -211,6 +211,7 @@ namespace Building2
 			label1.Text = audit1[2];
 			Array.Clear(buzzer, 0, buzzer.Length);
 			counta = 0;
+			y = 0;
 			if (File.Exists("C:\\resmanagement1\\buzzer\\buzz" + temp1 + ".vvs"))
 			{
 				try
@@ -466,9 +467,8 @@ namespace Building2
 					temp5 = "          ";
 					n = 0;
 					n = 0;
-					// y is the number of code entries collected above. If the buzz file was
-					// missing, y still holds its value from the previous building, and the
-					// tempbuzzer arrays keep their old contents.
+					// y is the number of code entries collected above, 0 when the building has
+					// no buzz file.
 					while (n < y)
 					{
 						if (temp2 == tempbuzzer3[n])

@@ -1,6 +1,9 @@
 namespace Building2
 {
-    public class Form35 : BuildingForm
+    public class Form35 : ItemForm
     {
+        public Form35() : base("RESIDENTS BUZZER CODES", "C", 3, false)
+        {
+        }
     }
 }

@@ -1,6 +1,9 @@
 namespace Building2
 {
-    public class Form38 : BuildingForm
+    public class Form38 : ItemForm
     {
+        public Form38() : base("KEY LISTS", "K", 0, false)
+        {
+        }
     }
 }

@@ -87,7 +87,25 @@ namespace Building2.Tests
             return form;
         }
 
-        /// <summary>Sets up buildings 1 and 2 with a list file for each given prefix.</summary>
+        public static void Click(Button button)
+        {
+            button.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Building 1 with units 101, 102 and 103; 101 and 102 are let.</summary>
+        public static void Residents()
+        {
+            Buildings();
+            Write("C:\\resmanagement1\\apartment\\aptnu1.vvs", "3", "A101", "A102", "A103");
+            Write("C:\\resmanagement1\\apartment\\aptnu1A101.vvs", "JOHN", "SMITH", "1970-12-25", "2020-01-01", "USES A WHEELCHAIR",
+                "MARY", "JONES", "1972-03-04", "950.00", "900.00", "555-0101");
+            Write("C:\\resmanagement1\\apartment\\aptnu1A102.vvs", "ANNE", "ADAMS", "1980-06-30", "2021-02-01", "", "", "", "",
+                "1000.50", "1000.50", "555-0102");
+            Write("C:\\resmanagement1\\apartment\\aptnu1A103.vvs", "", "", "", "", "", "", "", "", "", "", "");
+        }
+
+        /// <summary>Sets up buildings 1 and 2.</summary>
         public static void Buildings()
         {
             Write("c:\\resmanagement1\\audit\\audit.vvs", "2", "1", "2");
