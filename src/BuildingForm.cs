@@ -309,10 +309,11 @@ namespace Building2
             return total;
         }
 
-        public void Total(string caption, string amount)
+        /// <summary>A total line whose amount ends in the column where the rows' amounts end.</summary>
+        public void Total(string caption, string amount, int width)
         {
             richTextBox1.Text += "==============================================================" + Environment.NewLine;
-            richTextBox1.Text += caption + amount.PadLeft(60 - caption.Length) + Environment.NewLine;
+            richTextBox1.Text += caption + amount.PadLeft(width - caption.Length) + Environment.NewLine;
         }
 
         public string RentFile(string unit)
@@ -326,7 +327,7 @@ namespace Building2
             var rows = new List<string>();
             var total = Paid(path, string.Empty, rows);
             Report(Text, "Date             Amount", rows);
-            Total("TOTAL", Money(total));
+            Total("TOTAL", Money(total), 23);
         }
 
         public static bool AddPayment(string path, DateTimePicker date, TextBox amountBox)

@@ -28,7 +28,7 @@ namespace Building2
             if (rows.Count == 0)
                 return;
             Report(Text + " " + month, "Unit  Resident                                    Paid", rows);
-            Total("TOTAL", Money(total));
+            Total("TOTAL", Money(total), 54);
         }
 
         private void InitializeComponent()

@@ -27,7 +27,7 @@ namespace Building2
             if (rows.Count == 0)
                 return;
             Report(Text, "Unit  Resident                               Last month", rows);
-            Total("TOTAL", Money(total));
+            Total("TOTAL", Money(total), 54);
         }
     }
 }

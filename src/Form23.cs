@@ -34,7 +34,7 @@ namespace Building2
             if (rows.Count == 0)
                 return;
             Report(Text + " " + textBox2.Text + "%", "Unit  Resident                      Rent   Increase   New rent", rows);
-            Total("TOTALS", Row(rents, increases));
+            Total("TOTALS", Row(rents, increases), 63);
         }
 
         public static string Row(decimal rent, decimal increase)

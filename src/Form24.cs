@@ -40,7 +40,7 @@ namespace Building2
                          Environment.NewLine + "UNIT: " + comboBox2.Text + "    PERIOD: " + when + Environment.NewLine +
                          "==============================================================" + Environment.NewLine +
                          "Date             Amount", rows);
-            Total("TOTAL", Money(total));
+            Total("TOTAL", Money(total), 23);
         }
 
         private void InitializeComponent(string title, string caption)
