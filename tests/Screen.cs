@@ -105,6 +105,13 @@ namespace Building2.Tests
             Write("C:\\resmanagement1\\apartment\\aptnu1A103.vvs", "", "", "", "", "", "", "", "", "", "", "");
         }
 
+        /// <summary>A row of previoustemp.vvs, packed as Form2.PreviousTenantSort packs it.</summary>
+        public static string Row(string surname, string given, string birth, string owing, string reason)
+        {
+            return BuildingForm.Pad(surname, 30) + BuildingForm.Pad(given, 30) + birth + BuildingForm.Pad(owing, 3) +
+                   "2000/01/01" + "2010/01/01" + BuildingForm.Pad(reason, 200) + BuildingForm.Pad("", 60);
+        }
+
         /// <summary>Sets up buildings 1 and 2.</summary>
         public static void Buildings()
         {

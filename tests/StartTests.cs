@@ -33,12 +33,6 @@ namespace Building2.Tests
             Assert.True(pane.IndexOf("BROWN") < pane.IndexOf("GREEN"));
         }
 
-        public static string Row(string surname, string given, string birth, string owing, string reason)
-        {
-            return BuildingForm.Pad(surname, 30) + BuildingForm.Pad(given, 30) + birth + BuildingForm.Pad(owing, 3) +
-                   "2000/01/01" + "2010/01/01" + BuildingForm.Pad(reason, 200) + BuildingForm.Pad("", 60);
-        }
-
         [Fact]
         public void TheBuildingSelectorWrapsRoundBothWays()
         {
