@@ -6,11 +6,6 @@ namespace Building2.Tests
 {
     public class AssignTests : Screen
     {
-        private static string[] Rows(Form form)
-        {
-            return Pane(form).Split('\n').Skip(5).Where(l => l.Trim() != "").Select(l => l.TrimEnd()).ToArray();
-        }
-
         private void Assign(ItemForm form, string item, string unit, string plate = "")
         {
             form.comboBox2.Text = item;

@@ -6,11 +6,6 @@ namespace Building2.Tests
 {
     public class ResidentTests : Screen
     {
-        private static string[] Rows(Form form)
-        {
-            return Pane(form).Split('\n').Skip(5).Where(l => l.Trim() != "").Select(l => l.TrimEnd()).ToArray();
-        }
-
         [Fact]
         public void ResidentsSavedByForm9AreListedByForm33()
         {

@@ -47,6 +47,12 @@ namespace Building2.Tests
             return (T) form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>The report rows below the five heading lines.</summary>
+        public static string[] Rows(Form form)
+        {
+            return Pane(form).Split('\n').Skip(5).Where(l => l.Trim() != "").Select(l => l.TrimEnd()).ToArray();
+        }
+
         public static string Pane(Form form)
         {
             return Find<RichTextBox>(form, "richTextBox1").Text;
