@@ -25,7 +25,7 @@ namespace Building2
         public string temp1 = string.Empty;
         public int temp6;
         public string temp7 = string.Empty;
-        public int fieldTop = 335;
+        public int fieldTop = 263;
         private string stringToPrint;
 
         private IContainer components;
@@ -256,6 +256,7 @@ namespace Building2
         /// <summary>Places a labelled control below the note box, one row a field.</summary>
         public T AddField<T>(string caption, T control) where T : Control
         {
+            this.textBox1.Height = 100;
             var label = new Label();
             label.AutoSize = true;
             label.ForeColor = SystemColors.ControlLightLight;
@@ -271,6 +272,7 @@ namespace Building2
 
         public Button AddButton(string text, EventHandler click)
         {
+            this.textBox1.Height = 100;
             var button = new Button();
             button.BackColor = Color.Black;
             button.FlatStyle = FlatStyle.Popup;
@@ -466,7 +468,6 @@ namespace Building2
             this.splitContainer1.Dock = DockStyle.Fill;
             this.splitContainer1.Location = new Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Panel1.AutoScroll = true;
             this.splitContainer1.Panel1.Controls.Add(this.textBox1);
             this.splitContainer1.Panel1.Controls.Add(this.button8);
             this.splitContainer1.Panel1.Controls.Add(this.groupBox2);

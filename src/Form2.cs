@@ -1373,11 +1373,13 @@ namespace Building2
 
         /// <summary>
         /// Closing the main window ends the whole application, including any other top-level forms
-        /// still open.
+        /// still open. Application.Exit closes this window again, and Mono does not stop that
+        /// from calling Exit once more, so a close that Exit makes is left alone.
         /// </summary>
         public void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
     }
 }

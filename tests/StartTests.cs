@@ -19,6 +19,8 @@ namespace Building2.Tests
             Answer(() => printOuts.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "RESIDENTS ALPHA").PerformClick());
             Application.DoEvents();
             Assert.IsType<Form27>(main.MdiChildren.Single());
+            main.Close();
+            Assert.True(main.IsDisposed);
         }
 
         [Fact]
