@@ -282,6 +282,8 @@ namespace Building2
             button.Text = text;
             button.UseVisualStyleBackColor = false;
             button.Click += click;
+            if (this.AcceptButton == this.button1)
+                this.AcceptButton = button;
             this.splitContainer1.Panel1.Controls.Add(button);
             fieldTop += 27;
             return button;

@@ -78,6 +78,7 @@ namespace Building2.Tests
         public void Form26CountsWhatTheSetupScreensSaved()
         {
             Residents();
+            SaveList(Open<Form4>(), "101", "102", "103");
             SaveList(Open<Form5>(), "1", "2", "3", "4");
             SaveList(Open<Form6>(), "1", "2");
             SaveList(Open<Form7>(), "123");
