@@ -136,15 +136,39 @@ namespace Building2
             File.WriteAllLines(path, list.ToArray());
         }
 
+        /// <summary>
+        /// Where the lists of units (A), parking spaces (P), lockers (L), buzzer codes (C) and keys
+        /// (K) lie, in the case their readers use; the building number and ".vvs" follow.
+        /// </summary>
+        public static readonly Dictionary<string, string> lists = new Dictionary<string, string>
+        {
+            {"A", "C:\\resmanagement1\\apartment\\aptnu"},
+            {"P", "c:\\resmanagement1\\parking\\parking"},
+            {"L", "c:\\resmanagement1\\lockers\\locker"},
+            {"C", "C:\\resmanagement1\\buzzer\\buzz"},
+            {"K", "c:\\resmanagement1\\keys\\key"}
+        };
+
+        /// <summary>The chosen building's list of the given prefix.</summary>
+        public List<string> List(string prefix)
+        {
+            return ReadList(lists[prefix] + temp1 + ".vvs");
+        }
+
         public List<string> Units()
         {
-            return ReadList("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs");
+            return List("A");
+        }
+
+        public string ResidentFile(string unit)
+        {
+            return lists["A"] + temp1 + unit + ".vvs";
         }
 
         /// <summary>The 23 lines of a unit's resident file, or null when it has none.</summary>
         public string[] Resident(string unit)
         {
-            var path = "C:\\resmanagement1\\apartment\\aptnu" + temp1 + unit + ".vvs";
+            var path = ResidentFile(unit);
             if (!File.Exists(path))
                 return null;
             var resident = new string[23];

@@ -26,10 +26,10 @@ namespace Building2
                 "UNITS                " + units.Count,
                 "  OCCUPIED           " + occupied,
                 "  VACANT             " + (units.Count - occupied),
-                "PARKING SPACES       " + ReadList("c:\\resmanagement1\\parking\\parking" + temp1 + ".vvs").Count,
-                "LOCKERS              " + ReadList("c:\\resmanagement1\\lockers\\locker" + temp1 + ".vvs").Count,
-                "BUZZER CODES         " + ReadList("C:\\resmanagement1\\buzzer\\buzz" + temp1 + ".vvs").Count,
-                "KEYS                 " + ReadList("c:\\resmanagement1\\keys\\key" + temp1 + ".vvs").Count
+                "PARKING SPACES       " + List("P").Count,
+                "LOCKERS              " + List("L").Count,
+                "BUZZER CODES         " + List("C").Count,
+                "KEYS                 " + List("K").Count
             };
             Heading(Text, "Building");
             richTextBox1.Text += string.Join(Environment.NewLine, rows) + Environment.NewLine;

@@ -2,7 +2,7 @@ namespace Building2
 {
     public class Form4 : SetupForm
     {
-        public Form4() : base("APARTMENT NUMBERS", "C:\\resmanagement1\\apartment\\aptnu", "A")
+        public Form4() : base("APARTMENT NUMBERS", "A")
         {
         }
     }

@@ -37,11 +37,12 @@ namespace Building2
                 MessageBox.Show("PLEASE ENTER THE FOLDER.");
                 return;
             }
+            var home = Home();
             var prefix = Path.GetFullPath("c:\\resmanagement1\\");
             var copied = new List<string>();
-            foreach (var file in Directory.GetFiles(Home(), "*", SearchOption.AllDirectories))
+            foreach (var file in Directory.GetFiles(home, "*", SearchOption.AllDirectories))
                 if (file.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
-                    copied.Add(Copy(file, textBox2.Text.Trim(), file.Substring(Home().Length + 1)));
+                    copied.Add(Copy(file, textBox2.Text.Trim(), file.Substring(home.Length + 1)));
             Done(copied);
         }
 
@@ -53,9 +54,10 @@ namespace Building2
                 MessageBox.Show("PLEASE ENTER THE FOLDER.");
                 return;
             }
+            var home = Home();
             var copied = new List<string>();
             foreach (var file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
-                copied.Add(Copy(file, Home(), file.Substring(folder.Length + 1)));
+                copied.Add(Copy(file, home, file.Substring(folder.Length + 1)));
             Done(copied);
         }
 

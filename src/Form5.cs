@@ -2,7 +2,7 @@ namespace Building2
 {
     public class Form5 : SetupForm
     {
-        public Form5() : base("PARKING SPACES", "c:\\resmanagement1\\parking\\parking", "P")
+        public Form5() : base("PARKING SPACES", "P")
         {
         }
     }

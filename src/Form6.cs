@@ -2,7 +2,7 @@ namespace Building2
 {
     public class Form6 : SetupForm
     {
-        public Form6() : base("LOCKER SETUP", "c:\\resmanagement1\\lockers\\locker", "L")
+        public Form6() : base("LOCKER SETUP", "L")
         {
         }
     }

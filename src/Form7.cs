@@ -2,7 +2,7 @@ namespace Building2
 {
     public class Form7 : SetupForm
     {
-        public Form7() : base("BUZZER CODES", "C:\\resmanagement1\\buzzer\\buzz", "C")
+        public Form7() : base("BUZZER CODES", "C")
         {
         }
     }

@@ -2,7 +2,7 @@ namespace Building2
 {
     public class Form8 : SetupForm
     {
-        public Form8() : base("KEY SETUPS", "c:\\resmanagement1\\keys\\key", "K")
+        public Form8() : base("KEY SETUPS", "K")
         {
         }
     }

@@ -16,7 +16,6 @@ namespace Building2
         public TextBox textBox2;
         public Button button3;
         public string prefix;
-        public string list;
         public string item;
         public string name;
         public string menu;
@@ -31,25 +30,21 @@ namespace Building2
             switch (prefix)
             {
                 case "L":
-                    list = "c:\\resmanagement1\\lockers\\locker";
                     item = "c:\\resmanagement1\\lockers\\lockers";
                     name = "LOCKER";
                     menu = "LOCKER SETUP";
                     break;
                 case "P":
-                    list = "c:\\resmanagement1\\parking\\parking";
                     item = "c:\\resmanagement1\\parking\\parkings";
                     name = "SPACE";
                     menu = "PARKING SPACES";
                     break;
                 case "C":
-                    list = "C:\\resmanagement1\\buzzer\\buzz";
                     item = "C:\\resmanagement1\\buzzer\\buzzercode";
                     name = "CODE";
                     menu = "BUZZER CODES";
                     break;
                 default:
-                    list = "c:\\resmanagement1\\keys\\key";
                     item = "c:\\resmanagement1\\keys\\keys";
                     name = "KEY";
                     menu = "KEY SETUPS";
@@ -60,7 +55,7 @@ namespace Building2
 
         protected override void ShowBuilding()
         {
-            var items = ReadList(list + temp1 + ".vvs");
+            var items = List(prefix);
             if (items.Count == 0)
             {
                 Need(menu, "THE " + name + "S");
@@ -90,7 +85,7 @@ namespace Building2
             var units = Units();
             units.Insert(0, "A");
             Fill(comboBox3, units);
-            Fill(comboBox2, ReadList(list + temp1 + ".vvs"));
+            Fill(comboBox2, List(prefix));
         }
 
         /// <summary>The sort column first, then the others in order; the plate only for parking.</summary>

@@ -46,7 +46,7 @@ namespace Building2
                 MessageBox.Show("PLEASE SELECT THE APARTMENT NUMBER.");
                 return;
             }
-            var path = "C:\\resmanagement1\\apartment\\aptnu" + temp1 + "A" + comboBox2.Text + ".vvs";
+            var path = ResidentFile("A" + comboBox2.Text);
             var lines = new List<string>(ReadLines(path));
             while (lines.Count < textBoxes.Length)
                 lines.Add(string.Empty);

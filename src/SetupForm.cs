@@ -13,19 +13,17 @@ namespace Building2
     {
         public TextBox textBox2;
         public Button button3;
-        public string list;
         public string prefix;
 
-        public SetupForm(string title, string list, string prefix)
+        public SetupForm(string title, string prefix)
         {
-            this.list = list;
             this.prefix = prefix;
             InitializeComponent(title);
         }
 
         protected override void ShowBuilding()
         {
-            var items = ReadList(list + temp1 + ".vvs");
+            var items = List(prefix);
             var rows = new List<string>();
             for (var i = 0; i < items.Count; i++)
             {
@@ -43,7 +41,7 @@ namespace Building2
             foreach (var line in textBox2.Lines)
                 if (line.Trim() != string.Empty)
                     items.Add(prefix + line.Trim());
-            WriteList(list + temp1 + ".vvs", items);
+            WriteList(lists[prefix] + temp1 + ".vvs", items);
             Refill();
         }
 
