@@ -392,7 +392,7 @@ namespace Building2
             if (comboBox1.Text.Length > 0)
             {
                 temp7 = comboBox1.Text;
-                temp6 = comboBox1.FindString(temp7);
+                temp6 = comboBox1.FindStringExact(temp7);
                 if (temp6 <= 0) temp6 = comboBox1.Items.Count;
                 temp6--;
                 comboBox1.SelectedIndex = temp6;
@@ -401,10 +401,10 @@ namespace Building2
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (comboBox1.Text.Length > 0)
+            if (comboBox1.Text.Length > 0 && comboBox1.Items.Count > 0)
             {
                 temp7 = comboBox1.Text;
-                temp6 = comboBox1.FindString(temp7);
+                temp6 = comboBox1.FindStringExact(temp7);
                 temp6++;
                 if (temp6 >= comboBox1.Items.Count) temp6 = 0;
                 comboBox1.SelectedIndex = temp6;
@@ -424,12 +424,15 @@ namespace Building2
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             int charactersOnPage, linesPerPage;
-            e.Graphics.MeasureString(stringToPrint, new Font("Courier New", 11),
-                e.MarginBounds.Size, StringFormat.GenericTypographic,
-                out charactersOnPage, out linesPerPage);
+            using (var font = new Font("Courier New", 11))
+            {
+                e.Graphics.MeasureString(stringToPrint, font,
+                    e.MarginBounds.Size, StringFormat.GenericTypographic,
+                    out charactersOnPage, out linesPerPage);
 
-            e.Graphics.DrawString(stringToPrint, new Font("Courier New", 11), Brushes.Black,
-                e.MarginBounds, StringFormat.GenericTypographic);
+                e.Graphics.DrawString(stringToPrint, font, Brushes.Black,
+                    e.MarginBounds, StringFormat.GenericTypographic);
+            }
             stringToPrint = stringToPrint.Substring(charactersOnPage);
 
             e.HasMorePages = stringToPrint.Length > 0;

@@ -1186,7 +1186,8 @@ namespace Building2
         /// Rebuilds the former-resident store. It reads the count file and each numbered record
         /// file, packs every record into one fixed-width row, sorts the rows, and writes them to
         /// previoustemp.vvs. It then deletes the source files and restarts the application. When
-        /// previous.vvs is absent, no file is written or deleted and nothing restarts.
+        /// previous.vvs is absent, no file is written or deleted and nothing restarts; when
+        /// previoustemp.vvs cannot be written, nothing is deleted and nothing restarts.
         /// </summary>
         public void PreviousTenantSort()
         {
@@ -1276,10 +1277,10 @@ namespace Building2
                         previoustemp[0] = previoustemp[0].Substring(0, 30);
                         previoustemp[1] = previoustemp[1] + new string(' ', 30);
                         previoustemp[1] = previoustemp[1].Substring(0, 30);
-                        // Date fields need at least 10 characters, or Substring throws. Characters
-                        // 0-3, 5-6 and 8-9 are kept, and whatever sits at index 4 and 7 is
-                        // replaced by '/'. For example, text of the form YYYY-MM-DD becomes
-                        // YYYY/MM/DD.
+                        // Date fields are padded to at least 10 characters. Characters 0-3, 5-6
+                        // and 8-9 are kept, and whatever sits at index 4 and 7 is replaced by '/'.
+                        // For example, text of the form YYYY-MM-DD becomes YYYY/MM/DD.
+                        previoustemp[2] = previoustemp[2] + new string(' ', 10);
                         pretemp1 = previoustemp[2].Substring(0, 4);
                         pretemp2 = previoustemp[2].Substring(5, 2);
                         pretemp3 = previoustemp[2].Substring(8, 2);
@@ -1291,12 +1292,14 @@ namespace Building2
                         previoustemp[3] = previoustemp[3] + new string(' ', 30);
                         // This field is kept to 3 characters.
                         previoustemp[3] = previoustemp[3].Substring(0, 3);
+                        previoustemp[4] = previoustemp[4] + new string(' ', 10);
                         pretemp1 = previoustemp[4].Substring(0, 4);
                         pretemp2 = previoustemp[4].Substring(5, 2);
                         pretemp3 = previoustemp[4].Substring(8, 2);
                         previoustemp[4] = pretemp1 + "/" + pretemp2 + "/" + pretemp3;
                         previoustemp[4] = previoustemp[4] + new string(' ', 30);
                         previoustemp[4] = previoustemp[4].Substring(0, 10);
+                        previoustemp[5] = previoustemp[5] + new string(' ', 10);
                         pretemp1 = previoustemp[5].Substring(0, 4);
                         pretemp2 = previoustemp[5].Substring(5, 2);
                         pretemp3 = previoustemp[5].Substring(8, 2);
@@ -1340,6 +1343,8 @@ namespace Building2
                 }
                 catch
                 {
+                    // The record files are kept for the next start to try again.
+                    return;
                 }
                 // x is raised by one so the loop below runs from 1 to the original count
                 // inclusive.

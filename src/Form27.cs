@@ -228,6 +228,7 @@ namespace Building2
                 templocker3[i] = temp3;
             }
 
+            Array.Clear(aptn, 0, aptn.Length);
             if (File.Exists("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs"))
                 try
                 {
@@ -412,10 +413,10 @@ namespace Building2
             if (comboBox1.Text.Length > 0)
             {
                 temp7 = comboBox1.Text;
-                temp6 = comboBox1.FindString(temp7);
-                // FindString returns the first item starting with the current text. From index 0
-                // the selection wraps to the last item.
-                if (temp6 == 0) temp6 = comboBox1.Items.Count;
+                temp6 = comboBox1.FindStringExact(temp7);
+                // FindStringExact returns -1 when no item matches. From index 0 or no match the
+                // selection wraps to the last item.
+                if (temp6 <= 0) temp6 = comboBox1.Items.Count;
                 temp6--;
                 comboBox1.SelectedIndex = temp6;
             }
@@ -423,10 +424,10 @@ namespace Building2
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (comboBox1.Text.Length > 0)
+            if (comboBox1.Text.Length > 0 && comboBox1.Items.Count > 0)
             {
                 temp7 = comboBox1.Text;
-                temp6 = comboBox1.FindString(temp7);
+                temp6 = comboBox1.FindStringExact(temp7);
                 temp6++;
                 // Past the last building, the selection wraps back to the first.
                 if (temp6 >= comboBox1.Items.Count) temp6 = 0;
@@ -447,12 +448,15 @@ namespace Building2
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             int charactersOnPage, linesPerPage;
-            e.Graphics.MeasureString(stringToPrint, new Font("Courier New", 11),
-                e.MarginBounds.Size, StringFormat.GenericTypographic,
-                out charactersOnPage, out linesPerPage);
+            using (var font = new Font("Courier New", 11))
+            {
+                e.Graphics.MeasureString(stringToPrint, font,
+                    e.MarginBounds.Size, StringFormat.GenericTypographic,
+                    out charactersOnPage, out linesPerPage);
 
-            e.Graphics.DrawString(stringToPrint, new Font("Courier New", 11), Brushes.Black,
-                e.MarginBounds, StringFormat.GenericTypographic);
+                e.Graphics.DrawString(stringToPrint, font, Brushes.Black,
+                    e.MarginBounds, StringFormat.GenericTypographic);
+            }
             // Drop the characters that fit on this page. The rest goes to the next PrintPage call,
             // and printing stops once nothing is left.
             stringToPrint = stringToPrint.Substring(charactersOnPage);

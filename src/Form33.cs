@@ -149,7 +149,7 @@ namespace Building2
 				{
 				}
 			}
-			if (audit[0] == string.Empty)
+			if (string.IsNullOrEmpty(audit[0]))
 			{
 				richTextBox1.Text = "YOU NEED TO GO TO 'SETTINGS', THEN 'BUILDING AUDIT' AND ENTER THE BUILDING INFORMATION TO START!";
 			}
@@ -326,6 +326,7 @@ namespace Building2
 			richTextBox1.Text += "Resident                          Unit   Code   Telephone\r\n";
 			richTextBox1.Text += "==============================================================";
 			button8.Show();
+			Array.Clear(aptn, 0, aptn.Length);
 			if (File.Exists("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs"))
 			{
 				try
@@ -436,7 +437,7 @@ namespace Building2
 					{
 						safe1 = 2;
 					}
-					if (resident[1] == string.Empty)
+					else if (resident[1] == string.Empty)
 					{
 						safe1 = 2;
 					}
@@ -451,7 +452,7 @@ namespace Building2
 					{
 						safe2 = 2;
 					}
-					if (resident[6] == string.Empty)
+					else if (resident[6] == string.Empty)
 					{
 						safe2 = 2;
 					}
@@ -539,8 +540,8 @@ namespace Building2
 			if (comboBox1.Text.Length > 0)
 			{
 				temp9 = comboBox1.Text;
-				temp8 = comboBox1.FindString(temp9);
-				// FindString returns -1 when there is no match and 0 for the first item. Both wrap
+				temp8 = comboBox1.FindStringExact(temp9);
+				// FindStringExact returns -1 when there is no match and 0 for the first item. Both wrap
 				// to the last item, which gives "<<" circular navigation.
 				if (temp8 <= 0)
 				{
@@ -553,10 +554,10 @@ namespace Building2
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			if (comboBox1.Text.Length > 0)
+			if (comboBox1.Text.Length > 0 && comboBox1.Items.Count > 0)
 			{
 				temp9 = comboBox1.Text;
-				temp8 = comboBox1.FindString(temp9);
+				temp8 = comboBox1.FindStringExact(temp9);
 				temp8++;
 				if (temp8 >= comboBox1.Items.Count)
 				{
@@ -579,8 +580,12 @@ namespace Building2
 
 		private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			e.Graphics.MeasureString(stringToPrint, new Font("Courier New", 11f), e.MarginBounds.Size, StringFormat.GenericTypographic, out int charactersFitted, out int _);
-			e.Graphics.DrawString(stringToPrint, new Font("Courier New", 11f), Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+			int charactersFitted;
+			using (Font font = new Font("Courier New", 11f))
+			{
+				e.Graphics.MeasureString(stringToPrint, font, e.MarginBounds.Size, StringFormat.GenericTypographic, out charactersFitted, out int _);
+				e.Graphics.DrawString(stringToPrint, font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+			}
 			// The remaining text carries over to the next page. HasMorePages stops once everything
 			// has fitted.
 			stringToPrint = stringToPrint.Substring(charactersFitted);

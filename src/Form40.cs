@@ -96,11 +96,13 @@ namespace Building2
                 try { foreach (string readText in File.ReadAllLines(@"c:\resmanagement1\previous\previoustemp.vvs")) { this.previoustemp[this.counta] = readText; this.counta++; } }
                 catch { }
                 this.i = 0;
-                // The first line of the data file holds the number of records that follow. x is
-                // one more than that number, so the loops below visit indices 1 through the count
-                // inclusive. For example, a first line of "3" gives x = 4 and rows 1, 2 and 3.
-                this.x = Int32.Parse(this.previoustemp[0]);
+                // The first line of the data file holds the number of records that follow; a
+                // missing or unreadable count is 0. x is one more than that number, at most the
+                // 10000 slots, so the loops below visit indices 1 through the count inclusive.
+                // For example, a first line of "3" gives x = 4 and rows 1, 2 and 3.
+                Int32.TryParse(this.previoustemp[0], out this.x);
                 x++;
+                if (this.x > this.previoustemp.Length) { this.x = this.previoustemp.Length; }
                 this.i = 0;
                 for (this.i = 1; i < this.x; this.i++)
                 {
@@ -109,8 +111,8 @@ namespace Building2
                     // above.
                     if (this.previoustemp[this.i] == null) { this.previoustemp[this.i] = String.Empty; }
 
-                    // An empty line ends the row loop early. Setting i to 10000 makes i < x false
-                    // for any count below 10000. Slots after that line stay null.
+                    // An empty line ends the row loop early. Setting i to 10000 makes i < x false,
+                    // as x is at most 10000. Slots after that line stay null.
                     if (this.previoustemp[this.i] == String.Empty) { this.i = 10000; }
                     else
                     {
@@ -170,11 +172,14 @@ namespace Building2
             int linesPerPage;
             // MeasureString reports how many characters of the remaining text fit inside the
             // margin area at this font. That count decides where the next page starts.
-            e.Graphics.MeasureString(this.stringToPrint, new Font("Courier New", 9),
-                e.MarginBounds.Size, StringFormat.GenericTypographic, out charactersOnPage, out linesPerPage);
-            // DrawString clips to the same rectangle and uses the same format as the measurement,
-            // so the characters drawn are the ones counted.
-            e.Graphics.DrawString(this.stringToPrint, new Font("Courier New", 9), Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+            using (Font font = new Font("Courier New", 9))
+            {
+                e.Graphics.MeasureString(this.stringToPrint, font,
+                    e.MarginBounds.Size, StringFormat.GenericTypographic, out charactersOnPage, out linesPerPage);
+                // DrawString clips to the same rectangle and uses the same format as the measurement,
+                // so the characters drawn are the ones counted.
+                e.Graphics.DrawString(this.stringToPrint, font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+            }
             // Drop what this page showed. For example, 5000 characters with 3200 fitting leave
             // 1800 for the next page.
             this.stringToPrint = this.stringToPrint.Substring(charactersOnPage);
@@ -239,8 +244,8 @@ namespace Building2
         }
 
         /// <summary>
-        /// The default comparer gives 0 for a null reference, so unset properties such as Site or
-        /// Tag do not throw here.
+        /// The default comparer gives 0 for a null reference, so a form built with no print
+        /// document does not throw here.
         /// </summary>
         private static int HashOf<T>(T value)
         {
@@ -249,204 +254,9 @@ namespace Building2
 
         public override int GetHashCode()
         {
-            // The result folds in live layout, focus and handle state. It changes whenever the
-            // form moves, resizes or gains focus.
-            int hashCode = 588148156;
-            hashCode = Combine(hashCode, this.CanRaiseEvents.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<EventHandlerList>(this.Events));
-            hashCode = Combine(hashCode, HashOf<ISite>(this.Site));
-            hashCode = Combine(hashCode, HashOf<IContainer>(this.Container));
-            hashCode = Combine(hashCode, this.DesignMode.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<AccessibleObject>(this.AccessibilityObject));
-            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleDefaultActionDescription));
-            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleDescription));
-            hashCode = Combine(hashCode, HashOf<string>(this.AccessibleName));
-            hashCode = Combine(hashCode, this.AccessibleRole.GetHashCode());
-            hashCode = Combine(hashCode, this.AllowDrop.GetHashCode());
-            hashCode = Combine(hashCode, this.Anchor.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoSize.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScrollOffset.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<LayoutEngine>(this.LayoutEngine));
-            hashCode = Combine(hashCode, this.BackColor.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Image>(this.BackgroundImage));
-            hashCode = Combine(hashCode, this.BackgroundImageLayout.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<BindingContext>(this.BindingContext));
-            hashCode = Combine(hashCode, this.Bottom.GetHashCode());
-            hashCode = Combine(hashCode, this.Bounds.GetHashCode());
-            hashCode = Combine(hashCode, this.CanFocus.GetHashCode());
-            hashCode = Combine(hashCode, this.CanRaiseEvents.GetHashCode());
-            hashCode = Combine(hashCode, this.CanSelect.GetHashCode());
-            hashCode = Combine(hashCode, this.Capture.GetHashCode());
-            hashCode = Combine(hashCode, this.CausesValidation.GetHashCode());
-            hashCode = Combine(hashCode, this.ClientRectangle.GetHashCode());
-            hashCode = Combine(hashCode, this.ClientSize.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<string>(this.CompanyName));
-            hashCode = Combine(hashCode, this.ContainsFocus.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<ContextMenu>(this.ContextMenu));
-            hashCode = Combine(hashCode, HashOf<ContextMenuStrip>(this.ContextMenuStrip));
-            hashCode = Combine(hashCode, HashOf<Control.ControlCollection>(this.Controls));
-            hashCode = Combine(hashCode, this.Created.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
-            hashCode = Combine(hashCode, HashOf<Cursor>(this.Cursor));
-            hashCode = Combine(hashCode, HashOf<ControlBindingsCollection>(this.DataBindings));
-            hashCode = Combine(hashCode, HashOf<Cursor>(this.DefaultCursor));
-            hashCode = Combine(hashCode, this.DefaultMargin.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultMaximumSize.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultMinimumSize.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultPadding.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultSize.GetHashCode());
-            hashCode = Combine(hashCode, this.DeviceDpi.GetHashCode());
-            hashCode = Combine(hashCode, this.DisplayRectangle.GetHashCode());
-            hashCode = Combine(hashCode, this.IsDisposed.GetHashCode());
-            hashCode = Combine(hashCode, this.Disposing.GetHashCode());
-            hashCode = Combine(hashCode, this.Dock.GetHashCode());
-            hashCode = Combine(hashCode, this.DoubleBuffered.GetHashCode());
-            hashCode = Combine(hashCode, this.Enabled.GetHashCode());
-            hashCode = Combine(hashCode, this.Focused.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Font>(this.Font));
-            hashCode = Combine(hashCode, this.FontHeight.GetHashCode());
-            hashCode = Combine(hashCode, this.ForeColor.GetHashCode());
-            // Reading Handle creates the window handle if it does not exist yet.
-            hashCode = Combine(hashCode, this.Handle.GetHashCode());
-            hashCode = Combine(hashCode, this.HasChildren.GetHashCode());
-            hashCode = Combine(hashCode, this.Height.GetHashCode());
-            hashCode = Combine(hashCode, this.IsHandleCreated.GetHashCode());
-            hashCode = Combine(hashCode, this.InvokeRequired.GetHashCode());
-            hashCode = Combine(hashCode, this.IsAccessible.GetHashCode());
-            hashCode = Combine(hashCode, this.IsMirrored.GetHashCode());
-            hashCode = Combine(hashCode, this.Left.GetHashCode());
-            hashCode = Combine(hashCode, this.Location.GetHashCode());
-            hashCode = Combine(hashCode, this.Margin.GetHashCode());
-            hashCode = Combine(hashCode, this.MaximumSize.GetHashCode());
-            hashCode = Combine(hashCode, this.MinimumSize.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<string>(this.Name));
-            hashCode = Combine(hashCode, HashOf<Control>(this.Parent));
-            hashCode = Combine(hashCode, HashOf<string>(this.ProductName));
-            hashCode = Combine(hashCode, HashOf<string>(this.ProductVersion));
-            hashCode = Combine(hashCode, this.RecreatingHandle.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Region>(this.Region));
-            hashCode = Combine(hashCode, this.ResizeRedraw.GetHashCode());
-            hashCode = Combine(hashCode, this.Right.GetHashCode());
-            hashCode = Combine(hashCode, this.RightToLeft.GetHashCode());
-            hashCode = Combine(hashCode, this.ScaleChildren.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<ISite>(this.Site));
-            hashCode = Combine(hashCode, this.Size.GetHashCode());
-            hashCode = Combine(hashCode, this.TabIndex.GetHashCode());
-            hashCode = Combine(hashCode, this.TabStop.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<object>(this.Tag));
-            hashCode = Combine(hashCode, HashOf<string>(this.Text));
-            hashCode = Combine(hashCode, this.Top.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Control>(this.TopLevelControl));
-            hashCode = Combine(hashCode, this.ShowKeyboardCues.GetHashCode());
-            hashCode = Combine(hashCode, this.ShowFocusCues.GetHashCode());
-            hashCode = Combine(hashCode, this.UseWaitCursor.GetHashCode());
-            hashCode = Combine(hashCode, this.Visible.GetHashCode());
-            hashCode = Combine(hashCode, this.Width.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<IWindowTarget>(this.WindowTarget));
-            hashCode = Combine(hashCode, this.PreferredSize.GetHashCode());
-            hashCode = Combine(hashCode, this.Padding.GetHashCode());
-            hashCode = Combine(hashCode, this.CanEnableIme.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultImeMode.GetHashCode());
-            hashCode = Combine(hashCode, this.ImeMode.GetHashCode());
-            hashCode = Combine(hashCode, this.ImeModeBase.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScroll.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScrollMargin.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScrollPosition.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScrollMinSize.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
-            hashCode = Combine(hashCode, this.DisplayRectangle.GetHashCode());
-            hashCode = Combine(hashCode, this.HScroll.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<HScrollProperties>(this.HorizontalScroll));
-            hashCode = Combine(hashCode, this.VScroll.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<VScrollProperties>(this.VerticalScroll));
-            hashCode = Combine(hashCode, HashOf<ScrollableControl.DockPaddingEdges>(this.DockPadding));
-            hashCode = Combine(hashCode, this.AutoScaleDimensions.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScaleFactor.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScaleMode.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoValidate.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<BindingContext>(this.BindingContext));
-            hashCode = Combine(hashCode, this.CanEnableIme.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Control>(this.ActiveControl));
-            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
-            hashCode = Combine(hashCode, this.CurrentAutoScaleDimensions.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Form>(this.ParentForm));
-            hashCode = Combine(hashCode, HashOf<IButtonControl>(this.AcceptButton));
-            hashCode = Combine(hashCode, HashOf<Form>(this.ActiveMdiChild));
-            hashCode = Combine(hashCode, this.AllowTransparency.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScaleBaseSize.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoScroll.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoSize.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoSizeMode.GetHashCode());
-            hashCode = Combine(hashCode, this.AutoValidate.GetHashCode());
-            hashCode = Combine(hashCode, this.BackColor.GetHashCode());
-            hashCode = Combine(hashCode, this.FormBorderStyle.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<IButtonControl>(this.CancelButton));
-            hashCode = Combine(hashCode, this.ClientSize.GetHashCode());
-            hashCode = Combine(hashCode, this.ControlBox.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<CreateParams>(this.CreateParams));
-            hashCode = Combine(hashCode, this.DefaultImeMode.GetHashCode());
-            hashCode = Combine(hashCode, this.DefaultSize.GetHashCode());
-            hashCode = Combine(hashCode, this.DesktopBounds.GetHashCode());
-            hashCode = Combine(hashCode, this.DesktopLocation.GetHashCode());
-            hashCode = Combine(hashCode, this.DialogResult.GetHashCode());
-            hashCode = Combine(hashCode, this.HelpButton.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Icon>(this.Icon));
-            hashCode = Combine(hashCode, this.IsMdiChild.GetHashCode());
-            hashCode = Combine(hashCode, this.IsMdiContainer.GetHashCode());
-            hashCode = Combine(hashCode, this.IsRestrictedWindow.GetHashCode());
-            hashCode = Combine(hashCode, this.KeyPreview.GetHashCode());
-            hashCode = Combine(hashCode, this.Location.GetHashCode());
-            hashCode = Combine(hashCode, this.MaximizedBounds.GetHashCode());
-            hashCode = Combine(hashCode, this.MaximumSize.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<MenuStrip>(this.MainMenuStrip));
-            hashCode = Combine(hashCode, this.Margin.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<MainMenu>(this.Menu));
-            hashCode = Combine(hashCode, this.MinimumSize.GetHashCode());
-            hashCode = Combine(hashCode, this.MaximizeBox.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Form[]>(this.MdiChildren));
-            hashCode = Combine(hashCode, HashOf<Form>(this.MdiParent));
-            hashCode = Combine(hashCode, HashOf<MainMenu>(this.MergedMenu));
-            hashCode = Combine(hashCode, this.MinimizeBox.GetHashCode());
-            hashCode = Combine(hashCode, this.Modal.GetHashCode());
-            hashCode = Combine(hashCode, this.Opacity.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<Form[]>(this.OwnedForms));
-            hashCode = Combine(hashCode, HashOf<Form>(this.Owner));
-            hashCode = Combine(hashCode, this.RestoreBounds.GetHashCode());
-            hashCode = Combine(hashCode, this.RightToLeftLayout.GetHashCode());
-            hashCode = Combine(hashCode, this.ShowInTaskbar.GetHashCode());
-            hashCode = Combine(hashCode, this.ShowIcon.GetHashCode());
-            hashCode = Combine(hashCode, this.ShowWithoutActivation.GetHashCode());
-            hashCode = Combine(hashCode, this.Size.GetHashCode());
-            hashCode = Combine(hashCode, this.SizeGripStyle.GetHashCode());
-            hashCode = Combine(hashCode, this.StartPosition.GetHashCode());
-            hashCode = Combine(hashCode, this.TabIndex.GetHashCode());
-            hashCode = Combine(hashCode, this.TabStop.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<string>(this.Text));
-            hashCode = Combine(hashCode, this.TopLevel.GetHashCode());
-            hashCode = Combine(hashCode, this.TopMost.GetHashCode());
-            hashCode = Combine(hashCode, this.TransparencyKey.GetHashCode());
-            hashCode = Combine(hashCode, this.WindowState.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<IContainer>(this.components));
-            hashCode = Combine(hashCode, HashOf<SplitContainer>(this.splitContainer1));
-            hashCode = Combine(hashCode, HashOf<TextBox>(this.textBox1));
-            hashCode = Combine(hashCode, HashOf<Button>(this.button8));
-            hashCode = Combine(hashCode, HashOf<RichTextBox>(this.richTextBox1));
-            hashCode = Combine(hashCode, HashOf<PrintDialog>(this.printDialog1));
-            hashCode = Combine(hashCode, HashOf<PrintDocument>(this.printDocument1));
-            hashCode = Combine(hashCode, HashOf<PrintDocument>(this.printDocument2));
-            hashCode = Combine(hashCode, HashOf<string>(this.stringToPrint));
-            hashCode = Combine(hashCode, this.counta.GetHashCode());
-            hashCode = Combine(hashCode, this.i.GetHashCode());
-            hashCode = Combine(hashCode, this.x.GetHashCode());
-            hashCode = Combine(hashCode, HashOf<string>(this.dateWithFormat1));
-            hashCode = Combine(hashCode, HashOf<string>(this.temp1));
-            hashCode = Combine(hashCode, HashOf<string>(this.temp2));
-            hashCode = Combine(hashCode, HashOf<string>(this.temp3));
-            hashCode = Combine(hashCode, HashOf<string>(this.temp4));
-            hashCode = Combine(hashCode, HashOf<string>(this.temp5));
-            hashCode = Combine(hashCode, HashOf<string[]>(this.previouscount));
-            hashCode = Combine(hashCode, HashOf<string[]>(this.previoustemp));
-            return hashCode;
+            // Only what Equals compares goes into the hash, so equal forms hash alike and a form
+            // keeps its hash when it moves, resizes or gains focus.
+            return Combine(588148156, HashOf<PrintDocument>(this.printDocument2));
         }
 
         protected override void Dispose(bool disposing)

@@ -66,6 +66,19 @@ namespace Building2.Tests
         }
 
         [Fact]
+        public void TheStartKeepsTheRecordsWhenTheListCannotBeWritten()
+        {
+            Write("c:\\resmanagement1\\previous\\previous.vvs", "1", "1");
+            Write(Record(1), "BROWN", "ANNE", "1970", "NO", "2000-01-01", "2010-01-01", "LEFT TOWN", "", "");
+            Directory.CreateDirectory("c:\\resmanagement1\\previous\\previoustemp.vvs");
+            var main = new Form2();
+            Answer(() => main.Show());
+            Assert.DoesNotContain(Messages, m => m.Contains("DATABASE HAS BEEN UPDATED"));
+            Assert.True(File.Exists("c:\\resmanagement1\\previous\\previous.vvs"));
+            Assert.True(File.Exists(Record(1)));
+        }
+
+        [Fact]
         public void AnEmptySurnameIsRefused()
         {
             Add("", "SUE");

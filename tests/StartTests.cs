@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,6 +34,10 @@ namespace Building2.Tests
             var pane = Pane(form);
             Assert.Contains("BROWN          , ANNE            1970/02/03 NO  LEFT TOWN", pane);
             Assert.True(pane.IndexOf("BROWN") < pane.IndexOf("GREEN"));
+            var forms = new HashSet<Form> {form};
+            form.Left += 40;
+            Assert.Contains(form, forms);
+            Assert.Contains(new Form40(), forms);
         }
 
         [Fact]
@@ -47,6 +52,11 @@ namespace Building2.Tests
             Assert.Equal("OAK TOWERS", Find<Label>(form, "label1").Text);
             Find<Button>(form, "button2").PerformClick();
             Assert.Equal("1", combo.Text);
+            var lockers = Open<Form27>();
+            combo = Find<ComboBox>(lockers, "comboBox1");
+            combo.Text = "9";
+            Find<Button>(lockers, "button1").PerformClick();
+            Assert.Equal("2", combo.Text);
         }
     }
 }
