@@ -233,7 +233,6 @@ namespace Building2
                 try
                 {
                     counta = 0;
-                    Array.Clear(aptn, 0, aptn.Length);
                     var lines = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs");
                     foreach (var line in lines)
                     {

@@ -332,7 +332,6 @@ namespace Building2
 				try
 				{
 					counta = 0;
-					Array.Clear(aptn, 0, aptn.Length);
 					string[] array = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs");
 					foreach (string value4 in array)
 					{

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
-using System.Windows.Forms.Layout;
 
 namespace Building2
 {
