@@ -460,6 +460,7 @@ namespace Building2
             }
             catch
             {
+                stringToPrint = richTextBox1.Text;
             }
         }
 

@@ -487,6 +487,7 @@ namespace Building2
             }
             catch
             {
+                stringToPrint = richTextBox1.Text;
             }
         }
 

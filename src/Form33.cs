@@ -615,6 +615,7 @@ namespace Building2
 			}
 			catch
 			{
+				stringToPrint = richTextBox1.Text;
 			}
 		}
 

@@ -210,8 +210,7 @@ namespace Building2
                 string stringThatReadFile = "print.txt";
                 string s = @"c:\resmanagement1\";
 
-                // If the read fails, the error is swallowed and stringToPrint keeps its previous
-                // value.
+                // If the read fails, the report shown is printed instead.
                 using (StreamReader sr = new StreamReader(s + stringThatReadFile))
                 {
                     this.stringToPrint = sr.ReadToEnd();
@@ -221,7 +220,7 @@ namespace Building2
             }
             catch
             {
-
+                this.stringToPrint = this.richTextBox1.Text;
             }
         }
 
