@@ -15,12 +15,6 @@ namespace Building2
 
 		public int aptncount;
 
-		public string aptncount1 = string.Empty;
-
-		public string alphamail1 = string.Empty;
-
-		public string alphamail3 = string.Empty;
-
 		public string[] aptn = new string[10000];
 
 		public string[] audit = new string[100];
@@ -35,8 +29,6 @@ namespace Building2
 
 		public int counta;
 
-		public int d;
-
 		public string dateWithFormat1 = string.Empty;
 
 		public int i;
@@ -50,8 +42,6 @@ namespace Building2
 		public int m;
 
 		public int n;
-
-		public string[] phone = new string[10000];
 
 		public string[] resident = new string[23];
 
@@ -138,7 +128,7 @@ namespace Building2
 					foreach (string value in array)
 					{
 						audit[counta] = value;
-						if (counta > 0 && audit[counta] != null && !(audit[counta] == string.Empty))
+						if (counta > 0 && audit[counta] != null && audit[counta] != string.Empty)
 						{
 							comboBox1.Items.Add(audit[counta]);
 						}
@@ -239,11 +229,9 @@ namespace Building2
 				// here.
 				buzzcount = int.Parse(buzzer[0]);
 				buzzcount++;
-				y = 0;
 				Array.Clear(tempbuzzer1, 0, tempbuzzer1.Length);
 				Array.Clear(tempbuzzer2, 0, tempbuzzer2.Length);
 				Array.Clear(tempbuzzer3, 0, tempbuzzer3.Length);
-				j = 0;
 				j = 1;
 				while (j < buzzcount)
 				{
@@ -288,11 +276,9 @@ namespace Building2
 			counta = 0;
 			temp1 = comboBox1.Text;
 			richTextBox1.Clear();
-			aptncount1 = aptn[0];
 			temp3 = "ALPHA DIRECTORY";
 			temp4 = audit1[2];
 			x = 50;
-			i = 0;
 			i = 1;
 			// Each pass adds one space on both sides until the length reaches 50. "ALPHA
 			// DIRECTORY" (15 characters) grows to 51, because growth happens in steps of two.
@@ -304,7 +290,6 @@ namespace Building2
 				}
 				i++;
 			}
-			i = 0;
 			i = 1;
 			while (i < x)
 			{
@@ -318,10 +303,8 @@ namespace Building2
 			dateWithFormat1 = now.ToString("yyyy-MM-dd");
 			richTextBox1.Font = new Font("Courier New", 8f, FontStyle.Regular);
 			richTextBox1.BackColor = Color.White;
-			RichTextBox richTextBox = richTextBox1;
-			richTextBox.Text = richTextBox.Text + temp3 + dateWithFormat1 + "\r\n";
-			RichTextBox richTextBox2 = richTextBox1;
-			richTextBox2.Text = richTextBox2.Text + temp4 + "\r\n";
+			richTextBox1.Text += temp3 + dateWithFormat1 + "\r\n";
+			richTextBox1.Text += temp4 + "\r\n";
 			richTextBox1.Text += "==============================================================\r\n";
 			richTextBox1.Text += "Resident                          Unit   Code   Telephone\r\n";
 			richTextBox1.Text += "==============================================================";
@@ -367,14 +350,12 @@ namespace Building2
 			aptncount++;
 			x = 0;
 			Array.Clear(residentcopy, 0, residentcopy.Length);
-			i = 0;
 			i = 1;
 			while (i < aptncount)
 			{
 				counta = 0;
 				Array.Clear(resident, 0, resident.Length);
 				Array.Clear(residents, 0, residents.Length);
-				Array.Clear(phone, 0, phone.Length);
 				temp2 = aptn[i];
 				safe1 = 0;
 				safe2 = 0;
@@ -405,7 +386,6 @@ namespace Building2
 					{
 						m = 1;
 					}
-					l = 0;
 					l = 1;
 					// This left-pads the telephone number to 15 characters. The loop runs at most
 					// 14 times, which pads a number of 1 or more characters up to 15. m is 1 when
@@ -420,7 +400,6 @@ namespace Building2
 						l++;
 					}
 					j = 0;
-					j = 0;
 					while (j < y)
 					{
 						// The matching done here has no effect on the output, because temp5 is
@@ -431,7 +410,6 @@ namespace Building2
 						}
 						j++;
 					}
-					d = y;
 					if (resident[1] == null)
 					{
 						safe1 = 2;
@@ -466,7 +444,6 @@ namespace Building2
 					// one read wins.
 					temp5 = "          ";
 					n = 0;
-					n = 0;
 					// y is the number of code entries collected above, 0 when the building has
 					// no buzz file.
 					while (n < y)
@@ -477,22 +454,10 @@ namespace Building2
 						}
 						n++;
 					}
-					alphamail1 = temp2;
-					char[] trimChars = new char[1]
-					{
-						'A'
-					};
 					// TrimStart removes every leading 'A' from the unit number and every leading
 					// 'C' from the code before display. A unit stored as "A12" is shown as "12".
-					string text = alphamail1.TrimStart(trimChars);
-					temp2 = text;
-					alphamail3 = temp5;
-					char[] trimChars2 = new char[1]
-					{
-						'C'
-					};
-					string text2 = alphamail3.TrimStart(trimChars2);
-					temp5 = text2;
+					temp2 = temp2.TrimStart('A');
+					temp5 = temp5.TrimStart('C');
 					temp3 += "                                  ";
 					// Names are padded with 34 spaces and then cut to 33 characters, so the
 					// Resident column is always 33 wide and longer names are truncated. The unit
@@ -522,11 +487,9 @@ namespace Building2
 			// order.
 			Array.Sort(residentcopy, 0, x);
 			k = 0;
-			k = 0;
 			while (k < x)
 			{
-				RichTextBox richTextBox3 = richTextBox1;
-				richTextBox3.Text = richTextBox3.Text + residentcopy[k] + "\r\n";
+				richTextBox1.Text += residentcopy[k] + "\r\n";
 				k++;
 			}
 			// The displayed text is written to print.txt. Button8 prints that file, not the box,
