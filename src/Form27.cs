@@ -323,8 +323,7 @@ namespace Building2
             for (i = 1; i < x; i++)
                 if (temp4.Length < x)
                     temp4 = " " + temp4 + " ";
-            var tempDateTime = DateTime.Now;
-            dateWithFormat1 = tempDateTime.ToString("yyyy-MM-dd");
+            dateWithFormat1 = DateTime.Now.ToString("yyyy-MM-dd");
             // A monospaced font keeps the padded columns lined up on screen.
             richTextBox1.Font = new Font("Courier New", 8f, FontStyle.Regular);
             richTextBox1.BackColor = Color.White;
@@ -478,9 +477,7 @@ namespace Building2
         {
             try
             {
-                var filename = "print.txt";
-                var dir = "c:\\resmanagement1\\";
-                using (var reader = new StreamReader(dir + filename))
+                using (var reader = new StreamReader("c:\\resmanagement1\\print.txt"))
                 {
                     stringToPrint = reader.ReadToEnd();
                 }

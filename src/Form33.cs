@@ -124,10 +124,10 @@ namespace Building2
 			{
 				try
 				{
-					string[] array = File.ReadAllLines("c:\\resmanagement1\\audit\\audit.vvs");
-					foreach (string value in array)
+					string[] lines = File.ReadAllLines("c:\\resmanagement1\\audit\\audit.vvs");
+					foreach (string line in lines)
 					{
-						audit[counta] = value;
+						audit[counta] = line;
 						if (counta > 0 && audit[counta] != null && audit[counta] != string.Empty)
 						{
 							comboBox1.Items.Add(audit[counta]);
@@ -163,10 +163,10 @@ namespace Building2
 			{
 				try
 				{
-					string[] array = File.ReadAllLines("c:\\resmanagement1\\audit\\building" + temp1 + ".vvs");
-					foreach (string value2 in array)
+					string[] lines = File.ReadAllLines("c:\\resmanagement1\\audit\\building" + temp1 + ".vvs");
+					foreach (string line in lines)
 					{
-						audit1[counta] = value2;
+						audit1[counta] = line;
 						counta++;
 					}
 				}
@@ -187,10 +187,10 @@ namespace Building2
 			{
 				try
 				{
-					string[] array = File.ReadAllLines("c:\\resmanagement1\\audit\\building" + temp1 + ".vvs");
-					foreach (string value in array)
+					string[] lines = File.ReadAllLines("c:\\resmanagement1\\audit\\building" + temp1 + ".vvs");
+					foreach (string line in lines)
 					{
-						audit1[counta] = value;
+						audit1[counta] = line;
 						counta++;
 					}
 				}
@@ -206,10 +206,10 @@ namespace Building2
 			{
 				try
 				{
-					string[] array = File.ReadAllLines("C:\\resmanagement1\\buzzer\\buzz" + temp1 + ".vvs");
-					foreach (string value2 in array)
+					string[] lines = File.ReadAllLines("C:\\resmanagement1\\buzzer\\buzz" + temp1 + ".vvs");
+					foreach (string line in lines)
 					{
-						buzzer[counta] = value2;
+						buzzer[counta] = line;
 						counta++;
 					}
 				}
@@ -242,10 +242,10 @@ namespace Building2
 					{
 						try
 						{
-							string[] array = File.ReadAllLines("C:\\resmanagement1\\buzzer\\buzzercode" + temp1 + temp5 + ".vvs");
-							foreach (string value3 in array)
+							string[] lines = File.ReadAllLines("C:\\resmanagement1\\buzzer\\buzzercode" + temp1 + temp5 + ".vvs");
+							foreach (string line in lines)
 							{
-								buzzers[counta] = value3;
+								buzzers[counta] = line;
 								counta++;
 							}
 							button8.Show();
@@ -299,8 +299,7 @@ namespace Building2
 				}
 				i++;
 			}
-			DateTime now = DateTime.Now;
-			dateWithFormat1 = now.ToString("yyyy-MM-dd");
+			dateWithFormat1 = DateTime.Now.ToString("yyyy-MM-dd");
 			richTextBox1.Font = new Font("Courier New", 8f, FontStyle.Regular);
 			richTextBox1.BackColor = Color.White;
 			richTextBox1.Text += temp3 + dateWithFormat1 + "\r\n";
@@ -315,10 +314,10 @@ namespace Building2
 				try
 				{
 					counta = 0;
-					string[] array = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs");
-					foreach (string value4 in array)
+					string[] lines = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + ".vvs");
+					foreach (string line in lines)
 					{
-						aptn[counta] = value4;
+						aptn[counta] = line;
 						counta++;
 					}
 				}
@@ -363,10 +362,10 @@ namespace Building2
 				{
 					try
 					{
-						string[] array = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + temp2 + ".vvs");
-						foreach (string value5 in array)
+						string[] lines = File.ReadAllLines("C:\\resmanagement1\\apartment\\aptnu" + temp1 + temp2 + ".vvs");
+						foreach (string line in lines)
 						{
-							resident[counta] = value5;
+							resident[counta] = line;
 							counta++;
 						}
 					}
@@ -569,9 +568,7 @@ namespace Building2
 		{
 			try
 			{
-				string text = "print.txt";
-				string text2 = "c:\\resmanagement1\\";
-				using (StreamReader streamReader = new StreamReader(text2 + text))
+				using (StreamReader streamReader = new StreamReader("c:\\resmanagement1\\print.txt"))
 				{
 					stringToPrint = streamReader.ReadToEnd();
 				}

@@ -66,10 +66,9 @@ namespace Building2
         {
             // This message is set first, but the screen is not repainted until Load returns.
             textBox1.Text = ("PLEASE WAIT.....");
-            DateTime localDate = DateTime.Now;
             // This date has a four-digit year, then month and day separated by dashes, and it
             // heads both the screen and the saved file.
-            this.dateWithFormat1 = localDate.ToString("yyyy-MM-dd");
+            this.dateWithFormat1 = DateTime.Now.ToString("yyyy-MM-dd");
             // A fixed-width font keeps the padded columns and the header row lined up.
             richTextBox1.Font = new Font("Courier New", 8, FontStyle.Regular);
             richTextBox1.BackColor = Color.White;
@@ -207,11 +206,8 @@ namespace Building2
             try
             {
                 // This is the same path that SaveMyFile writes to.
-                string stringThatReadFile = "print.txt";
-                string s = @"c:\resmanagement1\";
-
                 // If the read fails, the report shown is printed instead.
-                using (StreamReader sr = new StreamReader(s + stringThatReadFile))
+                using (StreamReader sr = new StreamReader(@"c:\resmanagement1\print.txt"))
                 {
                     this.stringToPrint = sr.ReadToEnd();
                 }
