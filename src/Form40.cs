@@ -49,16 +49,16 @@ namespace Building2
         private PrintDocument printDocument1;
 
         public string dateWithFormat1 = string.Empty;
-        public string temp1 = string.Empty;
-        public string temp2 = string.Empty;
-        public string temp3 = string.Empty;
-        public string temp4 = string.Empty;
-        public string temp5 = string.Empty;
+        public string surname = string.Empty;
+        public string givenName = string.Empty;
+        public string birthday = string.Empty;
+        public string rentOwing = string.Empty;
+        public string reason = string.Empty;
         public int counta;
         /// <summary>
         /// These are fixed at 10000 slots, which caps how many file lines can be held.
         /// </summary>
-        public string[] previouscount = new string[10000];
+        public string[] rows = new string[10000];
         public string[] previoustemp = new string[10000];
         public int i; public int x;
 
@@ -85,7 +85,7 @@ namespace Building2
                 // Clearing both arrays and the counter keeps rows from an earlier load from mixing
                 // with this one.
                 Array.Clear(this.previoustemp, 0, this.previoustemp.Length);
-                Array.Clear(this.previouscount, 0, this.previouscount.Length);
+                Array.Clear(this.rows, 0, this.rows.Length);
                 this.counta = 0;
                 // Lines are copied in file order, so the count line lands in slot 0. Any read
                 // failure is swallowed and keeps the lines stored so far. A file of more than
@@ -109,23 +109,23 @@ namespace Building2
                     // above.
                     if (this.previoustemp[this.i] == null) { this.previoustemp[this.i] = String.Empty; }
 
-                    // An empty line ends the row loop early. Setting i to 10000 makes i < x false,
-                    // as x is at most 10000. Slots after that line stay null.
-                    if (this.previoustemp[this.i] == String.Empty) { this.i = 10000; }
+                    // An empty line ends the row loop early. Setting i to the number of slots makes
+                    // i < x false, as x is at most that. Slots after that line stay null.
+                    if (this.previoustemp[this.i] == String.Empty) { this.i = this.previoustemp.Length; }
                     else
                     {
                         // Each record is a fixed-width line, and only these column ranges are
                         // shown: 0–14, 30–44, 60–69, 70–72 and 93–125. A line shorter than 126
                         // characters makes Substring throw, and nothing in this method catches
                         // that.
-                        temp1 = previoustemp[i].Substring(0, 15);
-                        temp2 = previoustemp[i].Substring(30, 15);
-                        temp3 = previoustemp[i].Substring(60, 10);
-                        temp4 = previoustemp[i].Substring(70, 3);
-                        temp5 = previoustemp[i].Substring(93, 33);
+                        surname = previoustemp[i].Substring(0, 15);
+                        givenName = previoustemp[i].Substring(30, 15);
+                        birthday = previoustemp[i].Substring(60, 10);
+                        rentOwing = previoustemp[i].Substring(70, 3);
+                        reason = previoustemp[i].Substring(93, 33);
                         // Rows are stored at the same index as their source line, so
-                        // previouscount[1] is the first record and index 0 is never used.
-                        this.previouscount[this.i] = temp1 + ", " + temp2 + " " + temp3 + " " + temp4 + " " + temp5;
+                        // rows[1] is the first record and index 0 is never used.
+                        this.rows[this.i] = surname + ", " + givenName + " " + birthday + " " + rentOwing + " " + reason;
                     }
                 }
 
@@ -140,7 +140,7 @@ namespace Building2
             // string.
             for (this.i = 1; this.i < this.x; this.i++)
             {
-                this.richTextBox1.Text = (this.richTextBox1.Text + (this.previouscount[this.i] + "\r\n"));
+                this.richTextBox1.Text = (this.richTextBox1.Text + (this.rows[this.i] + "\r\n"));
             }
 
 
