@@ -8,8 +8,6 @@ namespace Building2
     {
         public int counta;
         public int i;
-        public int tempinf1;
-        public int tempinf2;
         public int previouscount1;
         public int temp5;
         public int temp6;
@@ -41,7 +39,6 @@ namespace Building2
         /// Holds the lines of ManageA.vvs, up to 25.
         /// </summary>
         public string[] manage1 = new string[25];
-        public string[] temp2 = new string[5];
         /// <summary>
         /// Holds the lines of main.vvs, up to 3.
         /// </summary>
@@ -1214,7 +1211,6 @@ namespace Building2
                 }
             }
 
-            Array.Clear(temp2, 0, temp2.Length);
             // A missing or empty first line counts as zero records, so the rebuild loop is
             // skipped.
             if (previouscount[0] == null)
