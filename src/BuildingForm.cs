@@ -132,7 +132,7 @@ namespace Building2
 
         public static void WriteList(string path, List<string> list)
         {
-            list.Insert(0, (list.Count).ToString());
+            list.Insert(0, list.Count.ToString());
             File.WriteAllLines(path, list.ToArray());
         }
 
